@@ -16,7 +16,7 @@ namespace RealScary
 		public List<int> shots_to_add = new List<int> ();
 		public List<option> options_to_add = new List<option> ();
 		public camera (camera_name_enum cam_name, 
-		              camera_name_enum target_cam, bool allow_moving, bool is_circle, bool is_left_right, int starting_index, float new_speed = 0.5f)
+		              camera_name_enum target_cam, bool allow_moving, bool is_circle, bool is_left_right, int starting_index = 0, float new_speed = 0.5f)
 		{
 			speed = new_speed;
 			left_right = is_left_right;
