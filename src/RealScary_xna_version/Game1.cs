@@ -2797,6 +2797,7 @@ namespace RealScary
         /// <param name="gameTime">Provides a snapshot of timing values.</param>
         protected override void Draw(GameTime gameTime)
         {
+            if (rendtarget != null) { rendtarget.Dispose(); targetBatch.Dispose(); }
             targetBatch = new SpriteBatch(GraphicsDevice);
             rendtarget = new RenderTarget2D(
                 GraphicsDevice,
