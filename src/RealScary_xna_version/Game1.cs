@@ -448,6 +448,7 @@ namespace RealScary
                     loading = true;
                     current_scene = ContentLoader.scene_enum.couch;
                     ending_screen = false;
+                    camera_index = 0; looking_at = 0;
                     win_time = 0; win_timer = 0;
                     menu = false;
                     black_text[0] = "I've done well forgetting and my";
