@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Threading;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
-using RealScary;
 using Xunit;
 using Xunit.Abstractions;
 using Xunit.Sdk;
@@ -25,7 +24,7 @@ namespace RealScary.Tests
 
         public Game1 game;
         public int frame;
-        Func<bool> step;
+        volatile Func<bool> step;
         Exception failure;
         readonly ManualResetEventSlim step_done = new ManualResetEventSlim(false);
         List<Keys> keys;
@@ -132,8 +131,8 @@ namespace RealScary.Tests
             finally { release(key); }
         }
 
-        // Moves to a scene as the game does (current_scene, loading, camera_index, looking_at), waits through its loading and black screen,
-        // and answers the camera that came up as the black screen ended.
+        // Moves to a scene as the game does (current_scene, loading, camera_index, looking_at), waits
+        // through its loading and black screen, and answers the camera that came up as that ended.
         public camera.camera_name_enum enter(ContentLoader.scene_enum scene)
         {
             act(g => { g.current_scene = scene; g.loading = true; g.camera_index = 0; g.looking_at = 0; });
