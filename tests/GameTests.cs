@@ -21,7 +21,7 @@ namespace RealScary.Tests
         [Fact]
         public void space_at_the_menu_starts_the_couch_scene()
         {
-            play.until(g => field<bool>(g, "menu") && g.draw_loaded == false, 60 * 30, "the menu");
+            play.until(g => field<bool>(g, "menu"), 60 * 30, "the menu");
             play.tap(Keys.Space);
             Assert.True(play.read(g => g.loading && !field<bool>(g, "menu")));
             Assert.Equal("I've done well forgetting and my", play.read(g => field<string[]>(g, "black_text")[0]));
