@@ -123,6 +123,13 @@ namespace RealScary.Tests
             release(key);
         }
 
+        public void hold_for(Keys key, int frames)
+        {
+            hold(key);
+            wait(frames);
+            release(key);
+        }
+
         // Holds the key until done holds, then lets it go in the same frame.
         public void hold_until(Keys key, Func<Game1, bool> done, int frames, string what)
         {

@@ -46,9 +46,7 @@ namespace RealScary.Tests
             int index = play.read(g => g.camera_index);
             float timer = play.read(g => field<float>(g, "win_timer"));
 
-            play.hold(Keys.Right);
-            play.wait(60);
-            play.release(Keys.Right);
+            play.hold_for(Keys.Right, 60);
             Assert.Equal(index, play.read(g => g.camera_index));
             Assert.Equal(timer, play.read(g => field<float>(g, "win_timer")));
 
@@ -64,14 +62,10 @@ namespace RealScary.Tests
             play.enter(ContentLoader.scene_enum.couch);
             // sitting on the couch: a left-right camera over shots 0..32
             play.hold_until(Keys.Left, g => g.camera_index == 0, 60 * 5, "the left end");
-            play.hold(Keys.Left);
-            play.wait(30);
-            play.release(Keys.Left);
+            play.hold_for(Keys.Left, 30);
             Assert.Equal(0, play.read(g => g.camera_index));
             play.hold_until(Keys.Right, g => g.camera_index == 32, 60 * 10, "the right end");
-            play.hold(Keys.Right);
-            play.wait(30);
-            play.release(Keys.Right);
+            play.hold_for(Keys.Right, 30);
             Assert.Equal(32, play.read(g => g.camera_index));
             Assert.Equal(32, play.read(g => g.looking_at));
 
