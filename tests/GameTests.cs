@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using Microsoft.Xna.Framework.Input;
 using Xunit;
 
@@ -176,6 +177,29 @@ namespace RealScary.Tests
             play.until(g => field<int>(g, "door_trigger") >= 144, 60 * 5, "the end of the wait");
             play.hold_until(Keys.Up, g => g.my_camera != camera.camera_name_enum.scene10_floor_wait2, 60, "moving on");
             Assert.Equal(camera.camera_name_enum.scene10_tofloor_wait3, play.read(g => g.my_camera));
+        }
+
+        [Fact]
+        public void the_door_wolf_kills_unless_the_axe_meets_it()
+        {
+            play.enter(ContentLoader.scene_enum.fight_wolf);
+            play.until(g => g.my_camera == camera.camera_name_enum.scene12_waitwolf && !g.change_camera, 60 * 5, "the door");
+            // no swing: the wolf kills and play restarts at the door, axe in hand
+            play.hold_until(Keys.Up, g => field<int>(g, "door_trigger") > 0, 60, "the wolf coming");
+            play.until(g => g.my_camera == camera.camera_name_enum.scene12_wolfkill1, 60 * 3, "the wolf");
+            play.until(g => g.black_screen, 60 * 10, "death");
+            Assert.Equal("Must... get back... up...", play.read(g => field<string[]>(g, "black_text")[0]));
+            play.until(g => g.my_camera == camera.camera_name_enum.scene12_waitwolf && !g.black_screen && !g.change_camera, 60 * 10, "the restart");
+            Assert.True(play.read(g => field<bool>(g, "has_axe")));
+
+            // a swing that meets the wolf at the door kills it and opens the way to the hall
+            play.hold_until(Keys.Up, g => field<int>(g, "door_trigger") > 0, 60, "the wolf coming again");
+            play.until(g => field<int>(g, "door_trigger") >= 30, 60, "the wolf nearing");
+            play.tap(Keys.G);
+            play.until(g => field<bool>(g, "wolf_dead"), 60 * 2, "the swing landing");
+            play.hold_until(Keys.Up, g => g.my_camera == camera.camera_name_enum.scene12_tohall, 60 * 3, "the hall");
+            // the game drops the axe at the bedroom door; the next test enters its scene directly
+            play.act(g => typeof(Game1).GetField("has_axe", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(g, false));
         }
 
         [Fact]
