@@ -213,6 +213,8 @@ namespace RealScary.Tests
             Assert.True(play.read(g => g.loading && g.current_scene == ContentLoader.scene_enum.couch));
             // a frame index of the last scene may lie past the couch's frames when its first camera is drawn
             Assert.Equal(0, play.read(g => g.looking_at));
+            // and the door wolf the last game killed is alive again
+            Assert.False(play.read(g => field<bool>(g, "wolf_dead")));
             play.until(g => !g.loading, 60 * 120, "the couch scene loading");
             play.until(g => !g.black_screen && !g.change_camera, 60 * 20, "the black screen");
             Assert.Equal(camera.camera_name_enum.sitting_on_couch_initially, play.read(g => g.my_camera));

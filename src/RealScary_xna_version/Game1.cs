@@ -449,6 +449,7 @@ namespace RealScary
                     current_scene = ContentLoader.scene_enum.couch;
                     ending_screen = false;
                     camera_index = 0; looking_at = 0;
+                    wolf_dead = false;
                     win_time = 0; win_timer = 0;
                     menu = false;
                     black_text[0] = "I've done well forgetting and my";
