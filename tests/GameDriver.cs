@@ -134,7 +134,7 @@ namespace RealScary.Tests
         public void hold_until(Keys key, Func<Game1, bool> done, int frames, string what)
         {
             hold(key);
-            try { until(done, frames, what); }
+            try { until(g => { bool reached = done(g); if (reached) { keys.Remove(key); } return reached; }, frames, what); }
             finally { release(key); }
         }
 
