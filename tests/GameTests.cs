@@ -198,6 +198,16 @@ namespace RealScary.Tests
             play.tap(Keys.G);
             play.until(g => field<bool>(g, "wolf_dead"), 60 * 2, "the swing landing");
             play.hold_until(Keys.Up, g => g.my_camera == camera.camera_name_enum.scene12_tohall, 60 * 3, "the hall");
+
+            // the hall wolf kills at the first door too; play restarts at the door, its wolf still dead
+            play.until(g => g.my_camera == camera.camera_name_enum.scene12_hall && !g.change_camera, 60 * 3, "the hall");
+            play.hold_until(Keys.Left, g => g.camera_index == 0, 60 * 3, "the hall's first door");
+            play.until(g => g.my_camera == camera.camera_name_enum.scene12_wolfkill3, 60 * 5, "the hall wolf");
+            play.until(g => g.my_camera == camera.camera_name_enum.scene12_waitwolf && !g.black_screen && !g.change_camera, 60 * 20, "the restart at the door");
+            play.until(g => loader(g).camera_shots[0] == 26, 60 * 3, "the door open");
+            // a glance left, then Up: the way to the hall is the way on, whatever the arrows' timing
+            play.hold_until(Keys.Left, g => g.time_between == 4.5f, 60, "a glance left");
+            play.hold_until(Keys.Up, g => g.my_camera == camera.camera_name_enum.scene12_tohall, 60 * 3, "the hall again");
             // the game drops the axe at the bedroom door; the next test enters its scene directly
             play.act(g => typeof(Game1).GetField("has_axe", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(g, false));
         }

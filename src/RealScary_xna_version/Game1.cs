@@ -2310,6 +2310,7 @@ namespace RealScary
                                
                                     _contentLoader.camera_shots[0] = 26;
                                     option Y = new option(option.button_press_enum.FORWARD, 0, 0, camera.camera_name_enum.scene12_tohall, camera.camera_name_enum.scene12_hall);
+                                    _contentLoader.option.Clear();
                                     _contentLoader.option.Add(Y);
                                 
                             }
