@@ -539,7 +539,7 @@ namespace RealScary
                         fail_timer = 0;
                         fail_offset = new Vector2(0, 0);
                         int temp_index = -1;
-                        if ((int)current_scene == 0 || current_scene == ContentLoader.scene_enum.mary_head)
+                        if (current_scene == ContentLoader.scene_enum.couch || current_scene == ContentLoader.scene_enum.mary_head)
                         {
                             if (my_camera == camera.camera_name_enum.scene2_family_pan && old_camera == camera.camera_name_enum.scene2_family_to_dining)
                             {
@@ -1434,12 +1434,12 @@ namespace RealScary
                                 {
                                     if (camera_index >= X.left_side && camera_index <= X.right_side)
                                     {
-                                        if ((int)X.button_press == 0 || X.button_press == option.button_press_enum.D ||
+                                        if (X.button_press == option.button_press_enum.A || X.button_press == option.button_press_enum.D ||
                                              X.button_press == option.button_press_enum.S || X.button_press == option.button_press_enum.F)
                                         {
                                             if (PressedKey(Keys.A))
                                             {
-                                                if ((int)X.button_press == 0)
+                                                if (X.button_press == option.button_press_enum.A)
                                                 {
                                                     change_camera = true;
                                                     my_camera = X.target_camera;
@@ -2482,7 +2482,7 @@ namespace RealScary
                     {
                         fade_amount = 0;
                         fading_out = false;
-                        if ((int)current_scene == 0 && my_camera == camera.camera_name_enum.sitting_on_couch_no_bear2)
+                        if (current_scene == ContentLoader.scene_enum.couch && my_camera == camera.camera_name_enum.sitting_on_couch_no_bear2)
                         {
                             current_scene = ContentLoader.scene_enum.mary_head;
                             loading = true; camera_index = 0; looking_at = 0;
@@ -3025,7 +3025,7 @@ namespace RealScary
                                         {
                                             if (camera_index >= X.left_side && camera_index <= X.right_side)
                                             {
-                                                if ((int)X.button_press == 0)
+                                                if (X.button_press == option.button_press_enum.A)
                                                 {
                                                     Vector2 pos = new Vector2(screen_width / 2, screen_height / 2);
                                                     draw_button(option.button_press_enum.A, pos);
