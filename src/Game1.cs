@@ -2872,11 +2872,11 @@ namespace RealScary
                                     }
                                     if (sway >= (200 * .15f) && sway < 200 * .75f)
                                     {
-                                        spriteBatch.Draw(_contentLoader.all_level_textures[50], new Rectangle((int)((int)(.075f * 200)), (int)((int)(.075f * 100)), screen_width, screen_height), Color.White);
+                                        spriteBatch.Draw(_contentLoader.all_level_textures[50], new Rectangle((int)(.075f * 200), (int)(.075f * 100), screen_width, screen_height), Color.White);
                                     }
                                     if (sway >= (200 * .75f) && sway < 200 * .9f)
                                     {
-                                        spriteBatch.Draw(_contentLoader.all_level_textures[50], new Rectangle((int)((int)(.075f * 200)) - ((sway - ((int)(200 * .75f))) / 2), (int)((int)(.075f * 100)) - ((sway - ((int)(200 * .75f))) / 4), screen_width, screen_height), Color.White);
+                                        spriteBatch.Draw(_contentLoader.all_level_textures[50], new Rectangle((int)(.075f * 200) - ((sway - ((int)(200 * .75f))) / 2), (int)(.075f * 100) - ((sway - ((int)(200 * .75f))) / 4), screen_width, screen_height), Color.White);
                                     }
                                     if (sway >= (200 * .9f))
                                     {
@@ -3441,7 +3441,7 @@ namespace RealScary
             GraphicsDevice.SetRenderTarget(null);
 
             targetBatch.Begin();
-            targetBatch.Draw((Texture2D)rendtarget,
+            targetBatch.Draw(rendtarget,
             GraphicsDevice.Viewport.Bounds,
             Color.White);
             targetBatch.End();
