@@ -1368,8 +1368,7 @@ namespace RealScary
         }
         public Texture2D add_texture(ContentManager content, string name)
         {
-            Texture2D newtex = content.Load<Texture2D>(name);
-            return newtex;
+            return content.Load<Texture2D>(name);
         }
         public void load_sound(ContentManager content, string name)
         {
@@ -1381,13 +1380,11 @@ namespace RealScary
         }
         public SoundEffect add_sound(ContentManager content, string name)
         {
-            SoundEffect sound = content.Load<SoundEffect>(name);
-            return sound;
+            return content.Load<SoundEffect>(name);
         }
         public Song add_song(ContentManager content, string name)
         {
-            Song sound = content.Load<Song>(name);
-            return sound;
+            return content.Load<Song>(name);
         }
 
 

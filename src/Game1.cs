@@ -1024,13 +1024,11 @@ namespace RealScary
 
                                 for (int y = 0; y < _contentLoader.setup_cameras[x].options_to_add.Count(); y++)
                                 {
-                                    option T = new option(_contentLoader.setup_cameras[x].options_to_add[y].button_press, 
+                                    _contentLoader.option.Add(new option(_contentLoader.setup_cameras[x].options_to_add[y].button_press, 
                                         _contentLoader.setup_cameras[x].options_to_add[y].left_side, 
                                         _contentLoader.setup_cameras[x].options_to_add[y].right_side, 
                                         _contentLoader.setup_cameras[x].options_to_add[y].target_camera, 
-                                        _contentLoader.setup_cameras[x].options_to_add[y].final_target);
-
-                                    _contentLoader.option.Add(T);
+                                        _contentLoader.setup_cameras[x].options_to_add[y].final_target));
                                 }
 
                                 break;
@@ -1974,8 +1972,7 @@ namespace RealScary
                             {
                                 door_trigger = 900;
                                 stop_music();
-                                option new_option = new option(option.button_press_enum.FORWARD, 3, 3, camera.camera_name_enum.scene8_leave_bed, camera.camera_name_enum.scene8_face_computer);
-                                _contentLoader.option.Add(new_option);
+                                _contentLoader.option.Add(new option(option.button_press_enum.FORWARD, 3, 3, camera.camera_name_enum.scene8_leave_bed, camera.camera_name_enum.scene8_face_computer));
                             }
                             if (door_trigger == 900)
                             {
@@ -2309,9 +2306,8 @@ namespace RealScary
                             {
                                
                                     _contentLoader.camera_shots[0] = 26;
-                                    option Y = new option(option.button_press_enum.FORWARD, 0, 0, camera.camera_name_enum.scene12_tohall, camera.camera_name_enum.scene12_hall);
                                     _contentLoader.option.Clear();
-                                    _contentLoader.option.Add(Y);
+                                    _contentLoader.option.Add(new option(option.button_press_enum.FORWARD, 0, 0, camera.camera_name_enum.scene12_tohall, camera.camera_name_enum.scene12_hall));
                                 
                             }
                            
@@ -2882,8 +2878,7 @@ namespace RealScary
                                     {
                                         spriteBatch.Draw(_contentLoader.all_level_textures[50], new Rectangle(0, 0, screen_width, screen_height), Color.White);
                                     }
-                                    Vector2 pos = new Vector2(screen_width - 200, screen_height - 200);
-                                    draw_button(option.button_press_enum.G, pos);
+                                    draw_button(option.button_press_enum.G, new Vector2(screen_width - 200, screen_height - 200));
                                 }
                                 if (swinging > 0)
                                 {
@@ -3027,24 +3022,20 @@ namespace RealScary
                                             {
                                                 if (X.button_press == option.button_press_enum.A)
                                                 {
-                                                    Vector2 pos = new Vector2(screen_width / 2, screen_height / 2);
-                                                    draw_button(option.button_press_enum.A, pos);
+                                                    draw_button(option.button_press_enum.A, new Vector2(screen_width / 2, screen_height / 2));
                                                     
                                                 }
                                                 if (X.button_press == option.button_press_enum.S)
                                                 {
-                                                    Vector2 pos = new Vector2(screen_width / 2, screen_height / 2);
-                                                    draw_button(option.button_press_enum.S, pos);
+                                                    draw_button(option.button_press_enum.S, new Vector2(screen_width / 2, screen_height / 2));
                                                 }
                                                 if (X.button_press == option.button_press_enum.D)
                                                 {
-                                                    Vector2 pos = new Vector2(screen_width / 2, screen_height / 2);
-                                                    draw_button(option.button_press_enum.D, pos);
+                                                    draw_button(option.button_press_enum.D, new Vector2(screen_width / 2, screen_height / 2));
                                                 }
                                                 if (X.button_press == option.button_press_enum.F)
                                                 {
-                                                    Vector2 pos = new Vector2(screen_width / 2, screen_height / 2);
-                                                    draw_button(option.button_press_enum.F, pos);
+                                                    draw_button(option.button_press_enum.F, new Vector2(screen_width / 2, screen_height / 2));
                                                 }
                                                 if (X.button_press == option.button_press_enum.FORWARD)
                                                 {
@@ -3144,8 +3135,7 @@ namespace RealScary
                                     {
                                         if (blankets == 0 || blankets == 30)
                                         {
-                                            Vector2 pos = new Vector2(screen_width / 2, screen_height / 2 + 300);
-                                            draw_button((option.button_press_enum)blanket_button, pos);
+                                            draw_button((option.button_press_enum)blanket_button, new Vector2(screen_width / 2, screen_height / 2 + 300));
                                         }
                                     }
                                 }
